@@ -2,9 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 namespace BricscadDb
 {
-    /// <summary>
-    /// Coclass interface of AcadSubEntSolidFaceClass; it shares the Guid of IAcadSubEntSolidFace.
-    /// </summary>
     [Guid("CDD25399-4C7E-492E-BB0D-69C33EC943D9")]
     [CoClass(typeof(AcadSubEntSolidFaceClass))]
     [ComImport]

@@ -2,9 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 namespace BricscadDb
 {
-    /// <summary>
-    /// Coclass interface of AcadSubEntSolidVertexClass; it shares the Guid of IAcadSubEntSolidVertex.
-    /// </summary>
     [Guid("09B4B375-B6AA-47FB-86E9-2134FF50DED5")]
     [CoClass(typeof(AcadSubEntSolidVertexClass))]
     [ComImport]

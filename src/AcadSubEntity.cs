@@ -2,9 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 namespace BricscadDb
 {
-    /// <summary>
-    /// Coclass interface of AcadSubEntityClass; it shares the Guid of IAcadSubEntity.
-    /// </summary>
     [Guid("4016BD54-DD3E-4BBE-91DB-E68D13E83BFB")]
     [CoClass(typeof(AcadSubEntityClass))]
     [ComImport]

@@ -2,9 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 namespace BricscadDb
 {
-    /// <summary>
-    /// Coclass interface of AcadSurfaceClass; it shares the Guid of IAcadSurface.
-    /// </summary>
     [Guid("A33FA803-F00E-4012-8D8B-2397625A0A35")]
     [CoClass(typeof(AcadSurfaceClass))]
     [ComImport]

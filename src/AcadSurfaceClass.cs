@@ -20,10 +20,10 @@ namespace BricscadDb
         [DispId(0x509)]
         public virtual extern void Move([MarshalAs(UnmanagedType.Struct), In] object FromPoint, [MarshalAs(UnmanagedType.Struct), In] object ToPoint);
         /// <summary>
-        /// TypeLibFunc 0x40 hides Erase from browsers; it stays callable through its DispId.
+        /// FHidden hides Erase from browsers; it stays callable through its DispId.
         /// </summary>
         [DispId(0x475)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         [DispId(0x50e)]
         public virtual extern void ScaleEntity([MarshalAs(UnmanagedType.Struct), In] object BasePoint, [In] double ScaleFactor);

@@ -26,10 +26,10 @@ namespace BricscadDb
         [DispId(0x509)]
         public virtual extern void Move([MarshalAs(UnmanagedType.Struct), In] object FromPoint, [MarshalAs(UnmanagedType.Struct), In] object ToPoint);
         /// <summary>
-        /// Hidden by TypeLibFunc 0x40, as in AcadSurfaceClass, yet still dispatchable.
+        /// Hidden by FHidden, as in AcadSurfaceClass, yet still dispatchable.
         /// </summary>
         [DispId(0x475)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         [DispId(0x50e)]
         public virtual extern void ScaleEntity([MarshalAs(UnmanagedType.Struct), In] object BasePoint, [In] double ScaleFactor);

@@ -26,7 +26,7 @@ namespace BricscadDb
         /// </summary>
         [DispId(10)]
         public virtual extern void GetCustomByIndex([In] int Index, [MarshalAs(UnmanagedType.BStr)] out string pKey, [MarshalAs(UnmanagedType.BStr)] out string pValue);
-        [DispId(0x10)]
+        [DispId(16)]
         public virtual extern void RemoveCustomByKey([MarshalAs(UnmanagedType.BStr), In] string key);
         /// <summary>
         /// Removing by index can shift later indices, so loops that remove entries should run from

@@ -17,7 +17,7 @@ namespace BricscadDb
         void GetCustomByKey([MarshalAs(UnmanagedType.BStr), In] string key, [MarshalAs(UnmanagedType.BStr)] out string pValue);
         [DispId(10)]
         void GetCustomByIndex([In] int Index, [MarshalAs(UnmanagedType.BStr)] out string pKey, [MarshalAs(UnmanagedType.BStr)] out string pValue);
-        [DispId(0x10)]
+        [DispId(16)]
         void RemoveCustomByKey([MarshalAs(UnmanagedType.BStr), In] string key);
         [DispId(15)]
         void RemoveCustomByIndex([In] int Index);

@@ -20,31 +20,31 @@ namespace HostStandIn
         public int Updates { get; private set; }
         public bool Erased { get; private set; }
 
-        private static double[] P(object point) => (double[])point;
+        private static double[] Point(object point) => (double[])point;
         private static double[] Sub(double[] a, double[] b) => new[] { a[0] - b[0], a[1] - b[1], a[2] - b[2] };
         private static double Dot(double[] a, double[] b) => a[0] * b[0] + a[1] * b[1] + a[2] * b[2];
         private static double[] Cross(double[] a, double[] b) =>
             new[] { a[1] * b[2] - a[2] * b[1], a[2] * b[0] - a[0] * b[2], a[0] * b[1] - a[1] * b[0] };
         private static double[] Along(double[] a, double s, double[] b) => new[] { a[0] + s * b[0], a[1] + s * b[1], a[2] + s * b[2] };
         private static double[] Unit(double[] a) => Along(new double[3], 1 / Math.Sqrt(Dot(a, a)), a);
-        private static double[] Up(object point) => Along(P(point), 1, new double[] { 0, 0, 1 });
+        private static double[] Up(object point) => Along(Point(point), 1, new double[] { 0, 0, 1 });
 
         private void Map(Func<double[], double[]> map) => points = points.Select(map).ToArray();
         private Surface Mapped(Func<double[], double[]> map) => new Surface(points.Select(map).ToArray());
 
-        public void Move(object FromPoint, object ToPoint) => Map(p => Along(p, 1, Sub(P(ToPoint), P(FromPoint))));
+        public void Move(object FromPoint, object ToPoint) => Map(p => Along(p, 1, Sub(Point(ToPoint), Point(FromPoint))));
         public void Rotate(object BasePoint, double RotationAngle) => Rotate3D(BasePoint, Up(BasePoint), RotationAngle);
         public void Rotate3D(object Point1, object Point2, double RotationAngle)
         {
-            double[] u = Unit(Sub(P(Point2), P(Point1)));
+            double[] u = Unit(Sub(Point(Point2), Point(Point1)));
             double cos = Math.Cos(RotationAngle), sin = Math.Sin(RotationAngle);
             Map(p =>
             {
-                double[] v = Sub(p, P(Point1));
-                return Along(Along(Along(P(Point1), cos, v), sin, Cross(u, v)), Dot(u, v) * (1 - cos), u);
+                double[] v = Sub(p, Point(Point1));
+                return Along(Along(Along(Point(Point1), cos, v), sin, Cross(u, v)), Dot(u, v) * (1 - cos), u);
             });
         }
-        public void ScaleEntity(object BasePoint, double ScaleFactor) => Map(p => Along(P(BasePoint), ScaleFactor, Sub(p, P(BasePoint))));
+        public void ScaleEntity(object BasePoint, double ScaleFactor) => Map(p => Along(Point(BasePoint), ScaleFactor, Sub(p, Point(BasePoint))));
         public void TransformBy(object TransformationMatrix)
         {
             var m = (double[,])TransformationMatrix;
@@ -54,8 +54,8 @@ namespace HostStandIn
         public object Mirror(object Point1, object Point2) => Mirror3D(Point1, Point2, Up(Point1));
         public object Mirror3D(object Point1, object Point2, object point3)
         {
-            double[] n = Unit(Cross(Sub(P(Point2), P(Point1)), Sub(P(point3), P(Point1))));
-            return Mapped(p => Along(p, -2 * Dot(Sub(p, P(Point1)), n), n));
+            double[] n = Unit(Cross(Sub(Point(Point2), Point(Point1)), Sub(Point(point3), Point(Point1))));
+            return Mapped(p => Along(p, -2 * Dot(Sub(p, Point(Point1)), n), n));
         }
         public object ArrayPolar(int NumberOfObjects, double AngleToFill, object CenterPoint)
         {
